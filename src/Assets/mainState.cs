@@ -1,0 +1,19 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class mainState : MonoBehaviour
+{
+	public GameObject textThing;
+	// Use this for initialization
+	void Start ()
+	{
+		
+	}
+	
+	// Update is called once per frame
+	void Update ()
+	{
+		int temmp = 5-GoToData.dataSpent;
+		textThing.GetComponent<Text>().text = "Data Spent : " + temmp.ToString();
+	}
+}
