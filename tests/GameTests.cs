@@ -58,7 +58,7 @@ public class GameTests
 		state.textThing = new GameObject ();
 		state.textThing.AddComponent<Text> ();
 		clickData data = Click (d => { d.reichHelp = 2; d.theo = 3; });
-		Assert.Equal (new[] { 0, 2, 0, 0, 0, 0, 0, 0, 0, 3 }, Array.ConvertAll (GoToData.edz, e => e.getScore ()));
+		Assert.Equal (new[] { 0, 2, 0, 0, 0, 0, 0, 0, 0, 3 }, Array.ConvertAll (GoToData.endings, e => e.getScore ()));
 		Assert.Equal (1, GoToData.dataSpent);
 		Assert.True (data.gameObject.destroyed);
 		state.gameObject.SendMessage ("Update");
@@ -81,7 +81,7 @@ public class GameTests
 		game.gameObject.SendMessage ("Update");
 		Assert.Equal ("The AI goes on to help us explore space.", game.textEnd.GetComponent<Text> ().text);
 		Assert.Equal (50, camera.transform.x);
-		Assert.All (GoToData.edz, e => Assert.Equal (0, e.getScore ()));
+		Assert.All (GoToData.endings, e => Assert.Equal (0, e.getScore ()));
 		Assert.Equal (0, GoToData.dataSpent);
 		move.moveLeft ();
 		move.moveRight ();

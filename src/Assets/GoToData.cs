@@ -4,7 +4,7 @@ using UnityEngine.UI;
 public class GoToData : MonoBehaviour
 {
 	public static string mode = "main";
-	public static ending[] edz = new ending[10];
+	public static ending[] endings = new ending[10];
 	public static ending winEnd;
 	public GameObject camer;
 	public GameObject textEnd;
@@ -18,34 +18,34 @@ public class GoToData : MonoBehaviour
 
 		endingStates = new ending ();
 		endingStates.setText ("The AI goes on to conquer the planet.");
-		edz [0] = endingStates;
+		endings [0] = endingStates;
 		endingStates = new ending ();
 		endingStates.setText ("The AI goes to establish the fourth German Reich. Not good...");
-		edz [1] = endingStates;
+		endings [1] = endingStates;
 		endingStates = new ending ();
 		endingStates.setText ("The AI goes on to go back in time and stop the holocaust");
-		edz [2] = endingStates;
+		endings [2] = endingStates;
 		endingStates = new ending ();
 		endingStates.setText ("The AI goes on to help Communism conquer the planet.");
-		edz [3] = endingStates;
+		endings [3] = endingStates;
 		endingStates = new ending ();
 		endingStates.setText ("The AI goes on disarm the planet, clearly we can't manage ourselves.");
-		edz [4] = endingStates;
+		endings [4] = endingStates;
 		endingStates = new ending ();
 		endingStates.setText ("The AI goes on to help capitalism conquer the planet.");
-		edz [5] = endingStates;
+		endings [5] = endingStates;
 		endingStates = new ending ();
 		endingStates.setText ("The AI goes on to establish world peace.");
-		edz [6] = endingStates;
+		endings [6] = endingStates;
 		endingStates = new ending ();
 		endingStates.setText ("The AI goes on to help us explore space.");
-		edz [7] = endingStates;
+		endings [7] = endingStates;
 		endingStates = new ending ();
 		endingStates.setText ("The AI goes on help America conquer the world.");
-		edz [8] = endingStates;
+		endings [8] = endingStates;
 		endingStates = new ending ();
 		endingStates.setText ("The AI goes on to establish a world theocracy.");
-		edz [9] = endingStates;
+		endings [9] = endingStates;
 	}
 
 	// Update is called once per frame
@@ -55,13 +55,13 @@ public class GoToData : MonoBehaviour
 			print ("dsaf");
 			int winnerScore = 0;
 			int possible = 0;
-			for(int i = 0; i < edz.Length; i++){
-				possible = edz[i].getScore();
+			for(int i = 0; i < endings.Length; i++){
+				possible = endings[i].getScore();
 				if(possible > winnerScore){
 					winnerScore = possible;
-					winEnd = edz[i];
+					winEnd = endings[i];
 				}
-				edz [i].setScore (0);
+				endings [i].setScore (0);
 			}
 			print (winEnd.getText ());
 			textEnd.GetComponent<Text>().text = winEnd.getText();

@@ -25,16 +25,16 @@ public class clickData : MonoBehaviour
 		
 	}
 	void OnMouseDown(){
-		GoToData.edz [0].setScore (GoToData.edz [0].getScore () + conquestHelp);
-		GoToData.edz [1].setScore (GoToData.edz [1].getScore () + reichHelp);
-		GoToData.edz [2].setScore (GoToData.edz [2].getScore () + noHoloHelp);
-		GoToData.edz [3].setScore (GoToData.edz [3].getScore () + russiaConquestHelp);
-		GoToData.edz [4].setScore (GoToData.edz [4].getScore () + disarms);
-		GoToData.edz [5].setScore (GoToData.edz [5].getScore () + cap);
-		GoToData.edz [6].setScore (GoToData.edz [6].getScore () + peace);
-		GoToData.edz [7].setScore (GoToData.edz [7].getScore () + exSpace);
-		GoToData.edz [8].setScore (GoToData.edz [8].getScore () + america);
-		GoToData.edz [9].setScore (GoToData.edz [9].getScore () + theo);
+		GoToData.endings [0].setScore (GoToData.endings [0].getScore () + conquestHelp);
+		GoToData.endings [1].setScore (GoToData.endings [1].getScore () + reichHelp);
+		GoToData.endings [2].setScore (GoToData.endings [2].getScore () + noHoloHelp);
+		GoToData.endings [3].setScore (GoToData.endings [3].getScore () + russiaConquestHelp);
+		GoToData.endings [4].setScore (GoToData.endings [4].getScore () + disarms);
+		GoToData.endings [5].setScore (GoToData.endings [5].getScore () + cap);
+		GoToData.endings [6].setScore (GoToData.endings [6].getScore () + peace);
+		GoToData.endings [7].setScore (GoToData.endings [7].getScore () + exSpace);
+		GoToData.endings [8].setScore (GoToData.endings [8].getScore () + america);
+		GoToData.endings [9].setScore (GoToData.endings [9].getScore () + theo);
 		GoToData.dataSpent++;
 		print (GoToData.dataSpent);
 		Destroy (this.gameObject);
