@@ -13,7 +13,6 @@ public class mainState : MonoBehaviour
 	// Update is called once per frame
 	void Update ()
 	{
-		int temmp = 5-GoToData.dataSpent;
-		textThing.GetComponent<Text>().text = "Data Spent : " + temmp.ToString();
+		textThing.GetComponent<Text>().text = "Data Spent : " + (5-GoToData.dataSpent);
 	}
 }
